@@ -13,7 +13,8 @@ public class DreamloFacebook : MonoBehaviour
 {
     public enum State { Loading, Ready, Error, NoFacebook }
 
-    private const string dreamloWebserviceURL = "https://www.dreamlo.com/lb/";
+    // Address of the leaderboard service; a run can point it elsewhere.
+    public string dreamloWebserviceURL = "https://www.dreamlo.com/lb/";
 
     private string privateCode = "YOUR_DREAMLO_PRIVATE_CODE";
     private string publicCode = "YOUR_DREAMLO_PUBLIC_CODE";

@@ -8,6 +8,8 @@ public class FriendsScoreGUI : MonoBehaviour {
 	
 	public GameObject friendProfileImage;
 	public UISprite trophy;
+	// Address of a profile picture; {0} is the Facebook user ID.
+	public string profileImageURL = "http://graph.facebook.com/{0}/picture?type=large";
 	
 	public void SetData(FriendsScoreData friendData) {
 		friendName.text = friendData.UserNameForGUI;
@@ -19,7 +21,7 @@ public class FriendsScoreGUI : MonoBehaviour {
 	
 	IEnumerator FetchAndShowProfileImage(string facebookUserID) {
 		// Requests the large profile picture for the given ID.
-		string url = string.Format("http://graph.facebook.com/{0}/picture?type=large", facebookUserID);
+		string url = string.Format(profileImageURL, facebookUserID);
 		
 		WWW www = new WWW(url);
 		yield return www;
