@@ -105,7 +105,7 @@ public static class Commands
 				else if (w[1] == "float") PlayerPrefs.SetFloat(w[2], F(w[3]));
 				else PlayerPrefs.SetString(w[2], string.Join(" ", w.Skip(3)));
 				break;
-			case "load": Application.LoadLevel(rest); Host.Frame(); break;
+			case "load": Application.LoadLevel(rest); Host.Frame(); Host.Frame(); break;
 			case "print":
 				IEnumerable<Transform> roots = w.Length > 1 ? new[] { Find(rest) }.Where(g => g != null).Select(g => g.transform)
 					: Host.FindAll<Transform>().Where(t => t.parent == null);

@@ -70,10 +70,10 @@ public static class Scenes
 		return Add<UISprite>(Obj(name, parent), s => s.spriteName = sprite);
 	}
 
-	static TweenPosition Tween(GameObject go, Vector3 from, Vector3 to, float duration)
+	static TweenPosition Tween(GameObject go, Vector3 from, Vector3 to, float duration, bool playOnStart = false)
 	{
 		go.transform.localPosition = from;
-		return Add<TweenPosition>(go, t => { t.from = from; t.to = to; t.duration = duration; t.enabled = false; });
+		return Add<TweenPosition>(go, t => { t.from = from; t.to = to; t.duration = duration; t.enabled = playOnStart; });
 	}
 
 	/// <summary>Sets an inspector field by name, for scripts that share field names.</summary>
@@ -116,7 +116,7 @@ public static class Scenes
 		Add<FacebookController>(Button("FacebookButton", null, 0, -300));
 		GameObject panel = Obj("FacebookPanel");
 		UILabel dots = Label("WaitingDots", panel.transform);
-		TweenPosition panelTween = Tween(panel, new Vector3(0, -800, 0), Vector3.zero, 0.5f);
+		TweenPosition panelTween = Tween(panel, new Vector3(0, -800, 0), Vector3.zero, 0.5f, true);
 		Add<FacebookSettingsMenu>(panel, f => { f.fbWaitingdots = dots; f.facebookTween = panelTween; });
 		Add<QuitApp>(Obj("QuitApp"));
 		Add<DeletePrefs>(Button("ResetButton", null, 300, -500));
@@ -179,7 +179,7 @@ public static class Scenes
 		for (int i = 1; i <= 6; i++)
 		{
 			GameObject jar = Obj("Jar0" + i, grid.transform, (i - 1) * 400, 0);
-			UISprite jarSprite = Add<UISprite>(jar, s => { s.spriteName = "CandyJar"; s.color = new Color(0.5f, 0.5f, 0.5f); });
+			UISprite jarSprite = Add<UISprite>(jar, s => { s.spriteName = "CandyJar"; s.color = i == 1 ? Color.white : new Color(0.5f, 0.5f, 0.5f); });
 			Field(scroll, "episodeJar0" + i, jar.transform);
 			Component title = jar.AddComponent(titleScripts[i - 1]);
 			Field(title, "episode", Label("Title", jar.transform, "Episode " + i));
@@ -302,14 +302,14 @@ public static class Scenes
 		timed.SetActive(false);
 		GameObject gelatine = Obj("GeletineGamePlay");
 		Add<GameTypeManager>(Obj("GameType"), g => { g.Timed = timed; g.Geletine = gelatine; });
-		GameObject gelIntro = Obj("GelatineIntro", null, 0, 1000);
-		Add<GeletineUiBehaviour>(gelIntro, g => { g.Duration = 0.5f; g.geletineTween = gelIntro; g.gelatineUILabel = Label("Label", gelIntro.transform); });
-		GameObject timedIntro = Obj("TimedIntro", null, 0, 1000);
-		Add<TimedUiBehaviour>(timedIntro, g => { g.Duration = 0.5f; g.geletineTween = timedIntro; g.timedUILabel = Label("Label", timedIntro.transform); });
-		GameObject timedGelIntro = Obj("TimedGelatineIntro", null, 0, 1000);
-		Add<TimedGelatineUiBehaviour>(timedGelIntro, g => { g.Duration = 0.5f; g.geletineTween = timedGelIntro; g.timedGelatineUILabel = Label("Label", timedGelIntro.transform); });
-		GameObject getTypeIntro = Obj("GetTypeIntro", null, 0, 1000);
-		Add<GetTypeTimedUiBehaviour>(getTypeIntro, g => { g.Duration = 0.5f; g.GetTypeTimedTween = getTypeIntro; g.GetTypeTimedUILabel = Label("Label", getTypeIntro.transform); });
+		// The intro of the level's game type
+		string gameType = PlayerPrefs.GetString("GameType");
+		GameObject intro = Obj("Intro", null, 0, 1000);
+		UILabel introLabel = Label("Label", intro.transform);
+		if (gameType == "Timed") Add<TimedUiBehaviour>(intro, g => { g.Duration = 0.5f; g.geletineTween = intro; g.timedUILabel = introLabel; });
+		else if (gameType == "TimedGeletine") Add<TimedGelatineUiBehaviour>(intro, g => { g.Duration = 0.5f; g.geletineTween = intro; g.timedGelatineUILabel = introLabel; });
+		else if (gameType == "GetType") Add<GetTypeTimedUiBehaviour>(intro, g => { g.Duration = 0.5f; g.GetTypeTimedTween = intro; g.GetTypeTimedUILabel = introLabel; });
+		else Add<GeletineUiBehaviour>(intro, g => { g.Duration = 0.5f; g.geletineTween = intro; g.gelatineUILabel = introLabel; });
 
 		// Banners, one tween per screen family
 		GameObject banners = Obj("Messages");

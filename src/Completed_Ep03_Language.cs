@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Completion screen that adds up the saved stars of levels 109 to 216 and shows them in the
+/// Completion screen that adds up the saved stars of levels 109 to 162 and shows them in the
 /// language stored under "Language".
 /// </summary>
 public class Completed_Ep03_Language : MonoBehaviour {
@@ -15,18 +15,12 @@ public class Completed_Ep03_Language : MonoBehaviour {
 	
 	void Awake () {
 		selectedLanguage = PlayerPrefs.GetString("Language");
-		// Only i from 109 to 216 reads a key. Earlier passes add nothing.
+		// Only i from 109 to 162 reads a key. Other passes add nothing.
 		for (int i = 0; i <= 270; i++) {
 			//Level 109 - 162
 			if (i >= 109 && i <= 162) {
-				// All these numbers have three digits, so both ranges use "level" + i unpadded: i
-				// = 150 reads "level150".
-				int starCount = JCloudData.GetInt("level" + i);
-				episodeOneStars = episodeOneStars + starCount;
-			}
-			
-			//Level 163 - 216
-			if (i >= 163 && i <= 216) {
+				// All these numbers have three digits, so "level" + i is unpadded: i = 150 reads
+				// "level150".
 				int starCount = JCloudData.GetInt("level" + i);
 				episodeOneStars = episodeOneStars + starCount;
 			}

@@ -25,8 +25,9 @@ public class InApp_Purchases : MonoBehaviour
 
 	void Awake()
 	{	
-		// Clears the stored skips every time this object wakes.
-		PlayerPrefs.DeleteKey("inGameSkips");
+		// Clears the in-game skip purchase marker that levelSkipperButton stores, every time this
+		// object wakes.
+		ObscuredPrefs.DeleteKey("inGameSkips");
 	
    		string publicKey = "YOUR_GOOGLE_PLAY_PUBLIC_KEY";
     	// Billing must be started before Start queries the inventory.

@@ -6,6 +6,8 @@ public class ReplayPauseButton : MonoBehaviour {
 	IEnumerator OnClick() {
 		// Restore normal time first, or the scaled wait below never ends while paused.
 		Time.timeScale = 1;
+		// The reloaded level starts unpaused, so the shared pause state goes with it.
+		PauseButton.isMenuActive = false;
 		
 		AudioController.StopAll(0.5f);
 		
