@@ -43,6 +43,7 @@ namespace UnityEngine
 			QuitRequested = false;
 			Time.Reset();
 			Input.Reset();
+			SetScreenSize(720, 1280);
 			Application.loadedLevelName = null;
 		}
 
