@@ -14,6 +14,7 @@ public class JobTests : HostTest
 		Assert.Equal("Nederlands", PlayerPrefs.GetString("Language"));
 		Assert.Equal("Language", Application.loadedLevelName);
 		Assert.Contains("[audio] play Swoosh (SFX, volume 1.00)", Said);
+		Assert.True(Obj("Main Camera").GetComponent<FadeInOut>().alpha > 0.5f);
 		Run("wait 0.2");
 		Assert.Equal("Menu", Application.loadedLevelName);
 

@@ -11,8 +11,8 @@ using UnityEngine;
 
 namespace Prime31
 {
-	public enum FacebookSessionLoginBehavior { SSO_WITH_FALLBACK, SUPPRESS_SSO }
-	public enum HTTPVerb { GET, POST }
+	public enum FacebookSessionLoginBehavior { SUPPRESS_SSO }
+	public enum HTTPVerb { GET }
 
 	public class FacebookFriend
 	{

@@ -11,9 +11,9 @@ using System.Text;
 
 namespace UnityEngine
 {
-	public enum KeyCode { None, Escape, Space, Return }
+	public enum KeyCode { None, Escape }
 	public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
-	public enum QueueMode { CompleteOthers, PlayNow }
+	public enum QueueMode { CompleteOthers }
 
 	public class SerializeField : Attribute { }
 	public class HideInInspector : Attribute { }
@@ -241,7 +241,6 @@ namespace UnityEngine
 	public class WWW
 	{
 		static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
-		public readonly string url;
 		public bool isDone { get; private set; }
 		public string error { get; private set; }
 		public byte[] bytes { get; private set; } = new byte[0];
@@ -250,7 +249,6 @@ namespace UnityEngine
 
 		public WWW(string url)
 		{
-			this.url = url;
 			try
 			{
 				HttpResponseMessage response = client.GetAsync(url).GetAwaiter().GetResult();
