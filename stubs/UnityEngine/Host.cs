@@ -19,8 +19,6 @@ namespace UnityEngine
 		internal static readonly HashSet<KeyCode> keysDown = new HashSet<KeyCode>();
 		static readonly HashSet<KeyCode> keysQueued = new HashSet<KeyCode>();
 
-		/// <summary>Every Debug line, in order.</summary>
-		public static readonly List<string> Log = new List<string>();
 		/// <summary>Called with each Debug line and each scene load as it happens.</summary>
 		public static Action<string> Output = Console.WriteLine;
 		public static bool QuitRequested;
@@ -39,7 +37,6 @@ namespace UnityEngine
 			pendingLoad = null;
 			keysDown.Clear();
 			keysQueued.Clear();
-			Log.Clear();
 			QuitRequested = false;
 			Time.Reset();
 			Input.Reset();
@@ -205,19 +202,14 @@ namespace UnityEngine
 			for (int i = 0; i <= steps; i++)
 			{
 				Input.mousePosition = new Vector3(fromX + (toX - fromX) * i / steps, y, 0);
-				Input.SetMouse(i == 0, i < steps, i == steps);
+				Input.SetMouse(i == 0, i == steps);
 				Frame();
 			}
-			Input.SetMouse(false, false, false);
+			Input.SetMouse(false, false);
 		}
 
 		/// <summary>Sets the device's gravity as the gyroscope reports it.</summary>
 		public static void Tilt(Vector3 gravity) { Input.gyro.gravity = gravity; }
 
-		internal static void Write(string line)
-		{
-			Log.Add(line);
-			Output(line);
-		}
 	}
 }

@@ -155,23 +155,21 @@ namespace UnityEngine
 	{
 		public static readonly Gyroscope gyro = new Gyroscope();
 		public static Vector3 mousePosition;
-		static bool down, held, up;
+		static bool down, up;
 
 		public static bool GetKeyDown(KeyCode key) { return Host.keysDown.Contains(key); }
 		public static bool GetMouseButtonDown(int button) { return button == 0 && down; }
-		public static bool GetMouseButton(int button) { return button == 0 && held; }
 		public static bool GetMouseButtonUp(int button) { return button == 0 && up; }
 
-		internal static void SetMouse(bool isDown, bool isHeld, bool isUp)
+		internal static void SetMouse(bool isDown, bool isUp)
 		{
 			down = isDown;
-			held = isHeld;
 			up = isUp;
 		}
 
 		internal static void Reset()
 		{
-			SetMouse(false, false, false);
+			SetMouse(false, false);
 			gyro.gravity = new Vector3(0, -1, 0);
 		}
 	}
@@ -186,14 +184,14 @@ namespace UnityEngine
 		public static void Quit()
 		{
 			Host.QuitRequested = true;
-			Host.Write("[quit]");
+			Host.Output("[quit]");
 		}
 	}
 
 	public static class Debug
 	{
-		public static void Log(object message) { Host.Write("[log] " + message); }
-		public static void LogError(object message) { Host.Write("[error] " + message); }
+		public static void Log(object message) { Host.Output("[log] " + message); }
+		public static void LogError(object message) { Host.Output("[error] " + message); }
 	}
 
 	public class Texture { }
