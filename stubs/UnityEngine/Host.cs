@@ -210,6 +210,5 @@ namespace UnityEngine
 
 		/// <summary>Sets the device's gravity as the gyroscope reports it.</summary>
 		public static void Tilt(Vector3 gravity) { Input.gyro.gravity = gravity; }
-
 	}
 }

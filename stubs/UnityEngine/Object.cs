@@ -288,7 +288,6 @@ namespace UnityEngine
 		readonly MonoBehaviour owner;
 		readonly IEnumerator routine;
 		internal object waitingFor;
-		internal bool done;
 
 		internal Coroutine(MonoBehaviour owner, IEnumerator routine)
 		{
@@ -303,7 +302,6 @@ namespace UnityEngine
 				case WaitForSeconds w: return !endOfFrame && Time.time >= w.until;
 				case WaitForEndOfFrame _: return endOfFrame;
 				case WWW www: return !endOfFrame && www.isDone;
-				case Coroutine c: return !endOfFrame && c.done;
 				default: return !endOfFrame;
 			}
 		}
@@ -322,7 +320,6 @@ namespace UnityEngine
 			}
 			if (!more)
 			{
-				done = true;
 				owner.coroutines.Remove(this);
 				return;
 			}
