@@ -369,7 +369,7 @@ public static class Scenes
 		var swipe = Add<SwipeController>(Obj("FriendsSwipe", dreamlo.transform));
 		Add<DreamloFacebook>(dreamlo, d =>
 		{
-			if (LeaderboardUrl != null) d.dreamloWebserviceURL = LeaderboardUrl;
+			d.dreamloWebserviceURL = LeaderboardUrl;
 			d.infoLabel = Label("Info", dreamlo.transform);
 			d.errorLabel = Label("Error", dreamlo.transform);
 			d.swipeController = swipe;
@@ -381,7 +381,7 @@ public static class Scenes
 			d.trophyColors.Add(new Color(0.75f, 0.75f, 0.75f));
 			d.trophyColors.Add(new Color(0.8f, 0.5f, 0.2f));
 		});
-		if (PictureUrl != null) row.GetComponent<FriendsScoreGUI>().profileImageURL = PictureUrl;
+		row.GetComponent<FriendsScoreGUI>().profileImageURL = PictureUrl;
 		Add<DreamloGetScoresNow>(dreamlo, g => g.timeInSeconds = 3);
 	}
 }

@@ -1,5 +1,5 @@
 // Replacement for the AudioController plug-in. There is no sound device here: each play is
-// reported (and kept in Played) with the clip and its volume, the category volume times the
+// reported with the clip and its volume, the category volume times the
 // given one. Categories keep their volumes; Music is the category of PlayMusic and of the items
 // that MusicItems names, SFX of every other item.
 using System.Collections.Generic;
@@ -15,8 +15,6 @@ public class AudioObject
 public static class AudioController
 {
 	static readonly Dictionary<string, float> categories = new Dictionary<string, float>();
-	/// <summary>Every play and stop, in order, as reported.</summary>
-	public static readonly List<string> Played = new List<string>();
 	/// <summary>Items that belong to the Music category (the audio setup's data).</summary>
 	public static readonly HashSet<string> MusicItems = new HashSet<string> { "GameMusic", "WaitingMusic" };
 
@@ -49,14 +47,12 @@ public static class AudioController
 
 	static void Tell(string what)
 	{
-		Played.Add(what);
 		Host.Output("[audio] " + what);
 	}
 
-	/// <summary>Back to the start: every category at 1, nothing played.</summary>
+	/// <summary>Back to the start: every category at 1.</summary>
 	public static void Reset()
 	{
 		categories.Clear();
-		Played.Clear();
 	}
 }

@@ -211,7 +211,7 @@ namespace UnityEngine
 	public class Renderer : Component
 	{
 		Material own;
-		public Material material { get { return own ?? (own = new Material()); } set { own = value; } }
+		public Material material { get { return own ?? (own = new Material()); } }
 	}
 
 	/// <summary>Keeps the clip that plays and the clips queued behind it.</summary>

@@ -67,8 +67,7 @@ public class NGUIuScript : MonoBehaviour
 
 public class uScriptNode
 {
-	protected GameObject parent;
-	public void SetParent(GameObject g) { parent = g; }
+	public void SetParent(GameObject g) { }
 }
 
 public class uScriptAct_SetPreferenceKeyString : uScriptNode
