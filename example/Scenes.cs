@@ -267,20 +267,23 @@ public static class Scenes
 		shop.inAppWaitingdots = Label("WaitingDots", message.transform);
 	}
 
-	/// <summary>A level screen: the level data for GamePlayManager, the HUD, the mode intros and
+	/// <summary>A level screen: GamePlayManager with the level's data, the HUD, the mode intros and
 	/// banners, pause, game over, skip, won screen and the friends leaderboard.</summary>
 	static void Level(int level)
 	{
-		GamePlayManager._currentLevel = LevelName(level);
-		GamePlayManager._guiLevelName = "Level " + level;
-		GamePlayManager._nextLevelToLoad = LevelName(level + 1);
-		GamePlayManager._bronceScore = 2000;
-		GamePlayManager._silverScore = 4000;
-		GamePlayManager._goldScore = 8000;
-		GamePlayManager._UnlockEp02 = level == 54;
-		GamePlayManager._UnlockEp03 = level == 108;
-		GamePlayManager._UnlockEp04 = level == 162;
-		GamePlayManager._UnlockEp05 = level == 216;
+		Add<GamePlayManager>(Obj("GamePlayManager"), g =>
+		{
+			g.currentLevel = LevelName(level);
+			g.guiLevelName = "Level " + level;
+			g.nextLevelToLoad = LevelName(level + 1);
+			g.bronceScore = 2000;
+			g.silverScore = 4000;
+			g.goldScore = 8000;
+			g.UnlockEp02 = level == 54;
+			g.UnlockEp03 = level == 108;
+			g.UnlockEp04 = level == 162;
+			g.UnlockEp05 = level == 216;
+		});
 
 		Camera();
 		Graph<Game>();
