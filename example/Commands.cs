@@ -49,8 +49,6 @@ public static class Commands
 		Host.Frame();
 	}
 
-	public static DreamloServer Leaderboard { get { return leaderboard; } }
-
 	/// <summary>An active object by name or path, else any object of that name.</summary>
 	public static GameObject Find(string path)
 	{

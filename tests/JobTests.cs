@@ -212,8 +212,8 @@ public class JobTests : HostTest
 		Run("swipe 100 400 50", "wait 1");
 		Assert.True(rows[0].transform.position.x > x + 0.1f);
 
-		Run("score 6100", "send Dreamlo AddScore");
-		Assert.Equal(6100, Commands.Leaderboard.ScoreOf("1001level001"));
+		Run("score 6100", "send Dreamlo AddScore", "load level001", "wait 3.1");
+		Assert.Contains(Host.FindAll<FriendsScoreGUI>(), r => r.friendName.text == "Robin Player" && r.friendScore.text == "6100");
 	}
 
 	[Fact]

@@ -180,7 +180,8 @@ public class LeaderboardRuleTests : HostTest
 	{
 		Run("load level001", "wait 3.5", "score 900", "send Dreamlo AddScore");
 		Assert.DoesNotContain(Host.FindAll<FriendsScoreGUI>(), r => r.gameObject.activeInHierarchy);
-		Assert.Null(Commands.Leaderboard.ScoreOf("1001level001"));
+		Run("load Menu", "tap FacebookButton", "wait 3.1", "load level001", "wait 3.1");
+		Assert.Contains(Host.FindAll<FriendsScoreGUI>(), r => r.friendName.text == "Robin Player" && r.friendScore.text == "0");
 	}
 
 	[Fact]
