@@ -265,8 +265,16 @@ public class DreamloFacebook : MonoBehaviour
     // Information about my friends
     private void GetFriendsNameNow(string error, object result)
     {
-        // The cast assumes result is a FacebookFriendsResult; the error argument is not checked
-        // here.
+        if (error != null)
+        {
+            currentState = State.Error;
+            LogError("An error has occured - error result ***");
+            if (loggingEnabled)
+                Utils.logObject(error);
+            return;
+        }
+
+        // The cast assumes result is a FacebookFriendsResult.
         var friendsResult = (FacebookFriendsResult)result;
         List<FacebookFriend> friends = friendsResult.data;
 

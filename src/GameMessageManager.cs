@@ -30,14 +30,14 @@ public class GameMessageManager : MonoBehaviour {
 	public TweenPosition FruitGameIphone5;
 
 	/// <summary>
-	/// Defaults to true, which makes the last block of each coroutine run on every screen size.
+	/// Defaults to true, which makes the last block of each coroutine run on every screen size that
+	/// no earlier block matched.
 	/// </summary>
 	public bool isThisAndroid = true;
 	
 
 	/// <summary>
-	/// The three checks are separate ifs, not else-ifs, so a matching iPad or 960x640 screen also
-	/// runs the last block while isThisAndroid is true.
+	/// The three checks are else-ifs, so a matching iPad or 960x640 screen runs only its own block.
 	/// </summary>
 	public IEnumerator TimedGame(){
 		// Both iPad sizes share one tween; only these exact pixel sizes match, so other tablets
@@ -50,9 +50,7 @@ public class GameMessageManager : MonoBehaviour {
 			AudioController.Play("Swoosh_Rev");
 			timedIpad.PlayReverse();
 		}
-		// Each block waits its own startTimer plus endTimer, so with two matches the second banner
-		// starts only after the first has slid out.
-		if  (Screen.height == 960 && Screen.width == 640){
+		else if  (Screen.height == 960 && Screen.width == 640){
 			yield return new WaitForSeconds(startTimer);
 			AudioController.Play("Swoosh");
 			timedIphone4.PlayForward();
@@ -60,8 +58,8 @@ public class GameMessageManager : MonoBehaviour {
 			AudioController.Play("Swoosh_Rev");
 			timedIphone4.PlayReverse();
 		}
-		// Tall screens, or any screen while isThisAndroid is set, use the Iphone5 tween set.
-		if (isThisAndroid || 
+		// Tall screens, or any other screen while isThisAndroid is set, use the Iphone5 tween set.
+		else if (isThisAndroid || 
 		    (Screen.height == 1136 && Screen.width == 640) ||
 		    (Screen.height == 1920 && Screen.width == 1080) ||
 		    (Screen.height == 1334 && Screen.width == 750) ||
@@ -87,7 +85,7 @@ public class GameMessageManager : MonoBehaviour {
 			AudioController.Play("Swoosh_Rev");
 			geletineTimedIpad.PlayReverse();
 		}
-		if  (Screen.height == 960 && Screen.width == 640){
+		else if  (Screen.height == 960 && Screen.width == 640){
 			yield return new WaitForSeconds(startTimer);
 			AudioController.Play("Swoosh");
 			geletineTimedIphone4.PlayForward();
@@ -95,7 +93,7 @@ public class GameMessageManager : MonoBehaviour {
 			AudioController.Play("Swoosh_Rev");
 			geletineTimedIphone4.PlayReverse();
 		}
-		if (isThisAndroid || 
+		else if (isThisAndroid || 
 		    (Screen.height == 1136 && Screen.width == 640) ||
 		    (Screen.height == 1920 && Screen.width == 1080) ||
 		    (Screen.height == 1334 && Screen.width == 750) ||
@@ -122,7 +120,7 @@ public class GameMessageManager : MonoBehaviour {
 			AudioController.Play("Swoosh_Rev");
 			geletineIpad.PlayReverse();
 		}
-		if  (Screen.height == 960 && Screen.width == 640){
+		else if  (Screen.height == 960 && Screen.width == 640){
 			yield return new WaitForSeconds(startTimer);
 			AudioController.Play("Swoosh");
 			geletineIphone4.PlayForward();
@@ -130,7 +128,7 @@ public class GameMessageManager : MonoBehaviour {
 			AudioController.Play("Swoosh_Rev");
 			geletineIphone4.PlayReverse();
 		}
-		if (isThisAndroid || 
+		else if (isThisAndroid || 
 		    (Screen.height == 1136 && Screen.width == 640) ||
 		    (Screen.height == 1920 && Screen.width == 1080) ||
 		    (Screen.height == 1334 && Screen.width == 750) ||
@@ -157,7 +155,7 @@ public class GameMessageManager : MonoBehaviour {
 			AudioController.Play("Swoosh_Rev");
 			GetTypeGameIPad.PlayReverse();
 		}
-		if  (Screen.height == 960 && Screen.width == 640){
+		else if  (Screen.height == 960 && Screen.width == 640){
 			yield return new WaitForSeconds(startTimer);
 			AudioController.Play("Swoosh");
 			GetTypeGameIphone4.PlayForward();
@@ -165,7 +163,7 @@ public class GameMessageManager : MonoBehaviour {
 			AudioController.Play("Swoosh_Rev");
 			GetTypeGameIphone4.PlayReverse();
 		}
-		if (isThisAndroid || 
+		else if (isThisAndroid || 
 		    (Screen.height == 1136 && Screen.width == 640) ||
 		    (Screen.height == 1920 && Screen.width == 1080) ||
 		    (Screen.height == 1334 && Screen.width == 750) ||
@@ -191,7 +189,7 @@ public class GameMessageManager : MonoBehaviour {
 			AudioController.Play("Swoosh_Rev");
 			FruitGameIpad.PlayReverse();
 		}
-		if  (Screen.height == 960 && Screen.width == 640){
+		else if  (Screen.height == 960 && Screen.width == 640){
 			yield return new WaitForSeconds(startTimer);
 			AudioController.Play("Swoosh");
 			FruitGameIphone4.PlayForward();
@@ -199,7 +197,7 @@ public class GameMessageManager : MonoBehaviour {
 			AudioController.Play("Swoosh_Rev");
 			FruitGameIphone4.PlayReverse();
 		}
-		if (isThisAndroid || 
+		else if (isThisAndroid || 
 		    (Screen.height == 1136 && Screen.width == 640) ||
 		    (Screen.height == 1920 && Screen.width == 1080) ||
 		    (Screen.height == 1334 && Screen.width == 750) ||

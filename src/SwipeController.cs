@@ -46,10 +46,15 @@ public class SwipeController : MonoBehaviour
 		
 		//setup mouse rect
 		
+		// A screen size not listed below gets a strip along the bottom and the 9:16 X range scaled
+		// by its width-to-height ratio, as the visible width in world units is.
+		float aspectScale = (float)Screen.width / Screen.height / 0.5625f;
+		swipeCtrl.SetMouseRect(new Rect(0, Screen.height-175, Screen.width ,175));
+		minXPos = -0.51f * aspectScale;
+		maxXPos = 0.60f * aspectScale;
 		if( Screen.width == 320 && Screen.height == 480){
 			// Each known resolution gets its own touch strip near the bottom and its own world X
-			// range for the rows. A screen size not listed keeps the previous minXPos and maxXPos,
-			// by default the inspector value and 115.
+			// range for the rows.
 			swipeCtrl.SetMouseRect(new Rect(0, Screen.height-70, Screen.width ,100)); //rectangle on screen where the input/swipe should work	
 			minXPos = -0.61f; 
 			maxXPos=0.70f; 

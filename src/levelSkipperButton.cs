@@ -11,6 +11,7 @@ public class levelSkipperButton : MonoBehaviour {
 	public TweenPosition inAppTweener;
 	ObscuredInt currentSkips;
 	private string selectedLanguage;
+	private bool skipRunning;
 
 	void Awake(){
 		
@@ -24,8 +25,10 @@ public class levelSkipperButton : MonoBehaviour {
 		skipsLeft.text = currentSkips.ToString();
 	}
 	void OnClick(){
-		// Ignores clicks while the game is paused or slowed, so no skip is spent then.
-		if(Time.timeScale == 1f){
+		// Ignores clicks while the game is paused or slowed, or while an earlier click's skip is
+		// still running, so no skip is spent then.
+		if(Time.timeScale == 1f && !skipRunning){
+			skipRunning = true;
 			Debug.Log("Skipped Button is pressed!");
 			StartCoroutine(runSkippedLevel());
 		}
@@ -78,6 +81,7 @@ public class levelSkipperButton : MonoBehaviour {
 			yield return new WaitForSeconds(2);
 			// Two seconds lets the store panel finish sliding in before the purchase dialog opens.
 			GoogleIAB.purchaseProduct("nl.tellera.sugarcrush.skiplevel3");
+			skipRunning = false;
 			
 		}
 	}

@@ -152,15 +152,15 @@ public class JobTests : HostTest
 	[Fact]
 	public void Job11_SkipSpendsOneAndLoadsTheNextLevelOrOpensTheRefusedStore()
 	{
-		Run("load Menu", "load level054", "tap SkipButton", "wait 3.1");
+		Run("load Menu", "load level054", "tap SkipButton", "tap SkipButton", "wait 3.1");
 		Assert.Equal(3, ObscuredPrefs.GetInt("levelskips"));
 		Assert.Equal(1, PlayerPrefs.GetInt("Episode02"));
 		Assert.Equal("level055", Application.loadedLevelName);
 
-		Run("pref int ObscuredPrefs:levelskips 0", "load level055", "tap SkipButton", "wait 0.6");
+		Run("pref int ObscuredPrefs:levelskips 0", "load level055", "tap SkipButton", "tap SkipButton", "wait 0.6");
 		Assert.Equal(Vector3.zero, Pos("SkipStore"));
 		Run("wait 2");
-		Assert.Contains("[billing] purchase nl.tellera.sugarcrush.skiplevel3 refused: unpaid", Said);
+		Assert.Single(Said, "[billing] purchase nl.tellera.sugarcrush.skiplevel3 refused: unpaid");
 		Run("wait 0.6");
 		Assert.Equal(new Vector3(0, -1200, 0), Pos("SkipStore"));
 		Assert.Equal("level055", Application.loadedLevelName);
@@ -214,6 +214,13 @@ public class JobTests : HostTest
 
 		Run("score 6100", "send Dreamlo AddScore", "load level001", "wait 3.1");
 		Assert.Contains(Host.FindAll<FriendsScoreGUI>(), r => r.friendName.text == "Robin Player" && r.friendScore.text == "6100");
+
+		Run("screen 1440 2560", "load level001", "wait 3.1");
+		rows = Host.FindAll<FriendsScoreGUI>().Where(r => r.gameObject.activeInHierarchy).ToArray();
+		Assert.All(rows, r => Assert.InRange(r.transform.position.x, -2f, 2f));
+		x = rows[0].transform.position.x;
+		Run("swipe 100 1000 50", "wait 1");
+		Assert.True(rows[0].transform.position.x > x + 0.1f);
 	}
 
 	[Fact]

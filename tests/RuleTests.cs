@@ -142,14 +142,14 @@ public class LanguageRuleTests : HostTest
 public class ScreenRuleTests : HostTest
 {
 	[Fact]
-	public void IpadScreenRunsItsBannerThenTheAndroidOne()
+	public void IpadScreenRunsOnlyItsOwnBanner()
 	{
 		Run("screen 1536 2048", "load level001", "send Messages GetTypeGame", "wait 1.6");
 		Assert.Equal(Vector3.zero, Pos("GetTypeGameIPad"));
 		Assert.Equal(new Vector3(0, 1200, 0), Pos("GetTypeGameIphone5"));
 		Run("wait 3.1");
 		Assert.Equal(new Vector3(0, 1200, 0), Pos("GetTypeGameIPad"));
-		Assert.Equal(Vector3.zero, Pos("GetTypeGameIphone5"));
+		Assert.Equal(new Vector3(0, 1200, 0), Pos("GetTypeGameIphone5"));
 	}
 
 	[Fact]
