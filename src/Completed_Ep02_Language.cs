@@ -10,7 +10,7 @@ public class Completed_Ep02_Language : MonoBehaviour {
 	public UILabel title;
 	public UILabel description;
 	public UILabel button;
-	private int episodeOneStars;
+	private int episodeTwoStars;
 	private string selectedLanguage;
 	
 	void Awake () {
@@ -22,7 +22,7 @@ public class Completed_Ep02_Language : MonoBehaviour {
 				// Two-digit numbers take one padding zero: i = 55 reads "level055", i = 99 reads
 				// "level099".
 				int starCount = JCloudData.GetInt("level0" + i);
-				episodeOneStars = episodeOneStars + starCount;
+				episodeTwoStars = episodeTwoStars + starCount;
 			}
 			
 			//Level 100 - 108
@@ -30,7 +30,7 @@ public class Completed_Ep02_Language : MonoBehaviour {
 				// From 100 up the number already has three digits, so no padding is added: i = 100
 				// reads "level100".
 				int starCount = JCloudData.GetInt("level" + i);
-				episodeOneStars = episodeOneStars + starCount;
+				episodeTwoStars = episodeTwoStars + starCount;
 			}
 		}
 	}
@@ -41,42 +41,42 @@ public class Completed_Ep02_Language : MonoBehaviour {
 		// stars1, and an unmatched value changes nothing.
 		if (selectedLanguage == "English") {
 			title.text = "Sugarlicious! You mastered Episode 2\nlike a true sugar addict!";
-			stars1.text = "" + episodeOneStars + " - 162 stars obtained!";
+			stars1.text = "" + episodeTwoStars + " - 162 stars obtained!";
 			description.text = "To continue your sugar rush, get started with episode 3 and master 54 delicious new levels!";
 			button.text = "Continue?";
 		}
 		if (selectedLanguage == "Nederlands") {
 			title.text = "Wat een heerlijkheid! Je hebt episode 2\nals een volleerd suiker junkie voltooid!";
-			stars1.text = "" + episodeOneStars + " - 162 sterren behaald!";
+			stars1.text = "" + episodeTwoStars + " - 162 sterren behaald!";
 			description.text = "Start nu met episode 3 waar 54 nieuwe levels je suiker high gaan voortzetten!";
 			button.text = "Doorgaan?";
 		}
 		if (selectedLanguage == "German") {
 			title.text = "Gratuliere, du Naschkatze! Du hast\nEpisode 2 gemeistert!";
-			stars1.text = "" + episodeOneStars + " - 162 Sterne gewonnen!";
+			stars1.text = "" + episodeTwoStars + " - 162 Sterne gewonnen!";
 			description.text = "Mach jetzt weiter mit Episode 3 und geniesse deinen Zuckerrausch über 54 neue Levels!";
 			button.text = "Weiter spielen?";
 		}
 		if (selectedLanguage == "French") {
-			stars1.text = "" + episodeOneStars + " - 162 étoiles";
+			stars1.text = "" + episodeTwoStars + " - 162 étoiles";
 		}
 		if (selectedLanguage == "Italian") {
-			stars1.text = "" + episodeOneStars + " - 162 stelle";
+			stars1.text = "" + episodeTwoStars + " - 162 stelle";
 		}
 		if (selectedLanguage == "Portuguese") {
-			stars1.text = "" + episodeOneStars + " - 162 estrelas";
+			stars1.text = "" + episodeTwoStars + " - 162 estrelas";
 		}
 		if (selectedLanguage == "Spanish") {
-			stars1.text = "" + episodeOneStars + " - 162 estrellas";
+			stars1.text = "" + episodeTwoStars + " - 162 estrellas";
 		}
 		if (selectedLanguage == "Chinese") {
-			stars1.text = "" + episodeOneStars + " - 162 stars";
+			stars1.text = "" + episodeTwoStars + " - 162 stars";
 		}
 		if (selectedLanguage == "Japanese") {
-			stars1.text = "" + episodeOneStars + " - 162 stars";
+			stars1.text = "" + episodeTwoStars + " - 162 stars";
 		}
 		if (selectedLanguage == "Korean") {
-			stars1.text = "" + episodeOneStars + " - 162 stars";
+			stars1.text = "" + episodeTwoStars + " - 162 stars";
 		}
 	}
 	

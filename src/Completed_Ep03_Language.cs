@@ -10,7 +10,7 @@ public class Completed_Ep03_Language : MonoBehaviour {
 	public UILabel title;
 	public UILabel description;
 	public UILabel button;
-	private int episodeOneStars;
+	private int episodeThreeStars;
 	private string selectedLanguage;
 	
 	void Awake () {
@@ -22,7 +22,7 @@ public class Completed_Ep03_Language : MonoBehaviour {
 				// All these numbers have three digits, so "level" + i is unpadded: i = 150 reads
 				// "level150".
 				int starCount = JCloudData.GetInt("level" + i);
-				episodeOneStars = episodeOneStars + starCount;
+				episodeThreeStars = episodeThreeStars + starCount;
 			}
 		}
 	}
@@ -32,42 +32,42 @@ public class Completed_Ep03_Language : MonoBehaviour {
 		// stars1, and an unmatched value changes nothing.
 		if (selectedLanguage == "English") {
 			title.text = "Sugarlicious! You mastered Episode 3\nlike a true sugar addict!";
-			stars1.text = "" + episodeOneStars + " - 162 stars obtained!";
+			stars1.text = "" + episodeThreeStars + " - 162 stars obtained!";
 			description.text = "To continue your sugar rush, get started with episode 4 and master 54 delicious new levels!";
 			button.text = "Continue?";
 		}
 		if (selectedLanguage == "Nederlands") {
 			title.text = "Wat een heerlijkheid! Je hebt episode 3\nals een volleerd suiker junkie voltooid!";
-			stars1.text = "" + episodeOneStars + " - 162 sterren behaald!";
+			stars1.text = "" + episodeThreeStars + " - 162 sterren behaald!";
 			description.text = "Start nu met episode 4 waar 54 nieuwe levels je suiker high gaan voortzetten!";
 			button.text = "Doorgaan?";
 		}
 		if (selectedLanguage == "German") {
 			title.text = "Gratuliere, du Naschkatze! Du hast\nEpisode 3 gemeistert!";
-			stars1.text = "" + episodeOneStars + " - 162 Sterne gewonnen!";
+			stars1.text = "" + episodeThreeStars + " - 162 Sterne gewonnen!";
 			description.text = "Mach jetzt weiter mit Episode 4 und geniesse deinen Zuckerrausch über 54 neue Levels!";
 			button.text = "Weiter spielen?";
 		}
 		if (selectedLanguage == "French") {
-			stars1.text = "" + episodeOneStars + " - 162 étoiles";
+			stars1.text = "" + episodeThreeStars + " - 162 étoiles";
 		}
 		if (selectedLanguage == "Italian") {
-			stars1.text = "" + episodeOneStars + " - 162 stelle";
+			stars1.text = "" + episodeThreeStars + " - 162 stelle";
 		}
 		if (selectedLanguage == "Portuguese") {
-			stars1.text = "" + episodeOneStars + " - 162 estrelas";
+			stars1.text = "" + episodeThreeStars + " - 162 estrelas";
 		}
 		if (selectedLanguage == "Spanish") {
-			stars1.text = "" + episodeOneStars + " - 162 estrellas";
+			stars1.text = "" + episodeThreeStars + " - 162 estrellas";
 		}
 		if (selectedLanguage == "Chinese") {
-			stars1.text = "" + episodeOneStars + " - 162 stars";
+			stars1.text = "" + episodeThreeStars + " - 162 stars";
 		}
 		if (selectedLanguage == "Japanese") {
-			stars1.text = "" + episodeOneStars + " - 162 stars";
+			stars1.text = "" + episodeThreeStars + " - 162 stars";
 		}
 		if (selectedLanguage == "Korean") {
-			stars1.text = "" + episodeOneStars + " - 162 stars";
+			stars1.text = "" + episodeThreeStars + " - 162 stars";
 		}
 	}
 	

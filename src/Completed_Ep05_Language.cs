@@ -10,7 +10,7 @@ public class Completed_Ep05_Language : MonoBehaviour {
 	public UILabel title;
 	public UILabel description;
 	public UILabel button;
-	private int episodeOneStars;
+	private int episodeFiveStars;
 	private string selectedLanguage;
 	
 	void Awake () {
@@ -21,7 +21,7 @@ public class Completed_Ep05_Language : MonoBehaviour {
 			//Level 217 - 270
 			if (i >= 217 && i <= 270) {
 				int starCount = JCloudData.GetInt("level" + i);
-				episodeOneStars = episodeOneStars + starCount;
+				episodeFiveStars = episodeFiveStars + starCount;
 			}
 		}
 	}
@@ -32,42 +32,42 @@ public class Completed_Ep05_Language : MonoBehaviour {
 		// stars1, and an unmatched value leaves the labels unchanged.
 		if (selectedLanguage == "English") {
 			title.text = "Sugarlicious! You mastered Episode 5\nlike a true sugar addict!";
-			stars1.text = "" + episodeOneStars + " - 162 stars obtained!";
+			stars1.text = "" + episodeFiveStars + " - 162 stars obtained!";
 			description.text = "To continue your sugar rush, get started with episode 6 and master 54 delicious new levels!";
 			button.text = "Continue?";
 		}
 		if (selectedLanguage == "Nederlands") {
 			title.text = "Wat een heerlijkheid! Je hebt episode 5\nals een volleerd suiker junkie voltooid!";
-			stars1.text = "" + episodeOneStars + " - 162 sterren behaald!";
+			stars1.text = "" + episodeFiveStars + " - 162 sterren behaald!";
 			description.text = "Start nu met episode 6 waar 54 nieuwe levels je suiker high gaan voortzetten!";
 			button.text = "Doorgaan?";
 		}
 		if (selectedLanguage == "German") {
 			title.text = "Gratuliere, du Naschkatze! Du hast\nEpisode 5 gemeistert!";
-			stars1.text = "" + episodeOneStars + " - 162 Sterne gewonnen!";
+			stars1.text = "" + episodeFiveStars + " - 162 Sterne gewonnen!";
 			description.text = "Mach jetzt weiter mit Episode 6 und geniesse deinen Zuckerrausch über 54 neue Levels!";
 			button.text = "Weiter spielen?";
 		}
 		if (selectedLanguage == "French") {
-			stars1.text = "" + episodeOneStars + " - 162 étoiles";
+			stars1.text = "" + episodeFiveStars + " - 162 étoiles";
 		}
 		if (selectedLanguage == "Italian") {
-			stars1.text = "" + episodeOneStars + " - 162 stelle";
+			stars1.text = "" + episodeFiveStars + " - 162 stelle";
 		}
 		if (selectedLanguage == "Portuguese") {
-			stars1.text = "" + episodeOneStars + " - 162 estrelas";
+			stars1.text = "" + episodeFiveStars + " - 162 estrelas";
 		}
 		if (selectedLanguage == "Spanish") {
-			stars1.text = "" + episodeOneStars + " - 162 estrellas";
+			stars1.text = "" + episodeFiveStars + " - 162 estrellas";
 		}
 		if (selectedLanguage == "Chinese") {
-			stars1.text = "" + episodeOneStars + " - 162 stars";
+			stars1.text = "" + episodeFiveStars + " - 162 stars";
 		}
 		if (selectedLanguage == "Japanese") {
-			stars1.text = "" + episodeOneStars + " - 162 stars";
+			stars1.text = "" + episodeFiveStars + " - 162 stars";
 		}
 		if (selectedLanguage == "Korean") {
-			stars1.text = "" + episodeOneStars + " - 162 stars";
+			stars1.text = "" + episodeFiveStars + " - 162 stars";
 		}
 	}
 	
