@@ -85,7 +85,7 @@ public class DreamloFacebook : MonoBehaviour
     {
         if (FacebookAndroid.isSessionValid())
         {
-            Debug.Log(playerName.ToString());
+            Debug.Log(playerName);
             // The key goes through EscapeURL but the score does not, so the score string must stay
             // URL-safe (digits only).
             WWW www = new WWW(dreamloWebserviceURL + privateCode + "/add/" + WWW.EscapeURL(playerName) + "/" + totalScore);
@@ -323,7 +323,7 @@ public class DreamloFacebook : MonoBehaviour
             }
             else
             {
-                user.RawDreamloScore = data.ToString();
+                user.RawDreamloScore = data;
 
                 Log(string.Format("Received raw score for user {0}: {1}", user.UserName, user.Score));
             }

@@ -16,7 +16,7 @@ public class ReplayPauseButton : MonoBehaviour {
 		
 		yield return new WaitForSeconds(0.75f);
 		AudioController.StopAll(0.25f);
-		Application.LoadLevel(Application.loadedLevelName.ToString());
+		Application.LoadLevel(Application.loadedLevelName);
 
 	}
 }

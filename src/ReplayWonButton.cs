@@ -16,7 +16,7 @@ public class ReplayWonButton : MonoBehaviour {
 		// This scaled-time wait lets the fade and swoosh play before the scene reloads.
 		yield return new WaitForSeconds(0.75f);
 		AudioController.StopAll(0.25f);
-		Application.LoadLevel(Application.loadedLevelName.ToString());
+		Application.LoadLevel(Application.loadedLevelName);
 
 		}
 	}
