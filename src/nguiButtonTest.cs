@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Logs each click; the class name differs from its file name.
+/// Logs each click.
 /// </summary>
 public class nguiButtonTest : MonoBehaviour {
 	void OnClick () {
