@@ -4,11 +4,11 @@ using Prime31;
 using UnityEngine;
 using Xunit;
 
-/// <summary>One test a job of shared/JOBS.md, run through the example host's scenes.</summary>
-public class JobTests : HostTest
+/// <summary>One test for each thing the game does, run through the example host's scenes.</summary>
+public class FeatureTests : HostTest
 {
 	[Fact]
-	public void Job01_TappingALanguageSavesItThenLoadsTheMenuHalfASecondLater()
+	public void TappingALanguageSavesItThenLoadsTheMenuHalfASecondLater()
 	{
 		Run("tap Nederlands", "wait 0.4");
 		Assert.Equal("Nederlands", PlayerPrefs.GetString("Language"));
@@ -23,7 +23,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job02_SettingsShowSavedVolumesAndSaveTheMovedSliders()
+	public void SettingsShowSavedVolumesAndSaveTheMovedSliders()
 	{
 		Run("pref float MusicVolume 0.2", "load Settings");
 		Assert.Equal(1f, Slider("AudioSlider"));
@@ -42,7 +42,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job03_LevelScreenRestoresPushesAndSavesVolumesAndPlacesGetTypesGame()
+	public void LevelScreenRestoresPushesAndSavesVolumesAndPlacesGetTypesGame()
 	{
 		Run("pref float SfxVolume 0.3", "pref float MusicVolume 0.6", "screen 1080 1920", "load level001");
 		Assert.Equal(0.3f, Slider("AudioSlider"));
@@ -54,7 +54,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job04_EpisodeMapShowsTitlesStarTotalsUnlockedJarsAndTheSavedJar()
+	public void EpisodeMapShowsTitlesStarTotalsUnlockedJarsAndTheSavedJar()
 	{
 		Run("pref string Language German", "pref int level007 3", "pref int level054 2", "pref int level055 1", "pref int level162 3",
 			"pref int Episode03 1", "pref int selectedJar 3", "load Episodes");
@@ -69,7 +69,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job05_CompletedScreenTotalsOnlyItsOwnEpisode()
+	public void CompletedScreenTotalsOnlyItsOwnEpisode()
 	{
 		Run("pref string Language English");
 		for (int i = 109; i <= 216; i++) PlayerPrefs.SetInt("level" + i, 3);
@@ -79,7 +79,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job06_LevelMapCentresOnTheSavedRowThenOnTheTappedOne()
+	public void LevelMapCentresOnTheSavedRowThenOnTheTappedOne()
 	{
 		Run("pref int Ep01Row 5", "load Levels_Ep01");
 		Assert.Equal(new Vector3(0, 800, 0), Pos("LevelGrid"));
@@ -88,7 +88,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job07_TimedIntroAndBannerSlideInAndOutWithTheSwooshes()
+	public void TimedIntroAndBannerSlideInAndOutWithTheSwooshes()
 	{
 		Run("pref string Language German", "pref string GameType Timed", "screen 1080 1920", "load level001", "wait 2.1");
 		Assert.True(Obj("TimedGamePlay").activeSelf);
@@ -103,7 +103,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job08_GameOverSetsTextsSlidesThePanelAndPlaysTheLoseSounds()
+	public void GameOverSetsTextsSlidesThePanelAndPlaysTheLoseSounds()
 	{
 		Run("pref string Language Nederlands", "load level001");
 		Said.Clear();
@@ -117,7 +117,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job09_PauseReplayQuitAndReset()
+	public void PauseReplayQuitAndReset()
 	{
 		Run("pref string Language English", "load level005", "tap PauseButton", "wait 0.6");
 		Assert.Equal(0f, Time.timeScale);
@@ -137,7 +137,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job10_HudShowsLevelAndStarsAndTheCuesPlayInOrder()
+	public void HudShowsLevelAndStarsAndTheCuesPlayInOrder()
 	{
 		Run("load level001");
 		Assert.Equal("Level 1", Text("LevelName"));
@@ -150,7 +150,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job11_SkipSpendsOneAndLoadsTheNextLevelOrOpensTheRefusedStore()
+	public void SkipSpendsOneAndLoadsTheNextLevelOrOpensTheRefusedStore()
 	{
 		Run("load Menu", "load level054", "tap SkipButton", "tap SkipButton", "wait 3.1");
 		Assert.Equal(3, ObscuredPrefs.GetInt("levelskips"));
@@ -167,7 +167,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job12_ShopSelectsOwnedPacksAndClosesTheRefusedPurchase()
+	public void ShopSelectsOwnedPacksAndClosesTheRefusedPurchase()
 	{
 		Run("pref string Language Nederlands", "pref int ObscuredPrefs:levelskips 2", "pref string ObscuredPrefs:CandyPackTwo x", "load Shop");
 		Assert.Equal("Snoepwinkel", Text("InAppLabel"));
@@ -184,7 +184,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job13_FacebookLogsInAfterTheDelaysAndLogsOffWithThePanel()
+	public void FacebookLogsInAfterTheDelaysAndLogsOffWithThePanel()
 	{
 		Run("load Menu", "tap FacebookButton", "wait 2.9");
 		Assert.False(FacebookAndroid.isSessionValid());
@@ -200,7 +200,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job14_FriendsLeaderboardRanksPlayingFriendsAndPostsTheScore()
+	public void FriendsLeaderboardRanksPlayingFriendsAndPostsTheScore()
 	{
 		Run("load Menu", "tap FacebookButton", "wait 3.1", "load level001", "wait 3.1");
 		FriendsScoreGUI[] rows = Host.FindAll<FriendsScoreGUI>().Where(r => r.gameObject.activeInHierarchy).ToArray();
@@ -224,7 +224,7 @@ public class JobTests : HostTest
 	}
 
 	[Fact]
-	public void Job15_SmallBehaviours()
+	public void SmallBehaviours()
 	{
 		Run("screen 1080 1920", "load Menu", "tilt 0 -0.5 0", "send JellyButton JellyButtonAnimation", "tap TestButton", "wait 2");
 		Assert.Equal(new Vector3(1.2f, 1.2f, 1), Obj("DreamloUsers").transform.localScale);
