@@ -1,7 +1,4 @@
 using System;
-using System.CodeDom;
-using System.CodeDom.Compiler;
-using System.Security.Cryptography;
 using UnityEngine;
 /// <summary>
 /// Settings screen graph. The sliders are restored from "SfxVolume" and "MusicVolume" on uScript
