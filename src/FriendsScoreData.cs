@@ -61,8 +61,8 @@ public class FriendsScoreData : IComparable {
 	/// </summary>
 	public int CompareTo(object other) {
 		if (other is FriendsScoreData) {
-			FriendsScoreData other2 = (FriendsScoreData)other;	
-			return this.Score.CompareTo(other2.Score);
+			FriendsScoreData otherData = (FriendsScoreData)other;	
+			return this.Score.CompareTo(otherData.Score);
 		} else {
 			return -1;
 		}
